@@ -293,5 +293,277 @@ namespace VIDEOEDITLib
 		void FrameClearAddOverlayImageFrames();
 		[DispId(233)]
 		void FrameClearAddOverlayImageFrame(int iStart, int iEnd);
+		[DispId(1)]
+		WMVProfiles WMVProfiles { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(2)]
+		short WMVProfile { get; set; }
+		[DispId(3)]
+		short VideoCompressor { get; set; }
+		[DispId(4)]
+		VideoCompressors VideoCompressors { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(5)]
+		bool UseVideoCompressor { get; set; }
+		[DispId(6)]
+		short AudioCompressor { get; set; }
+		[DispId(7)]
+		AudioCompressors AudioCompressors { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(8)]
+		bool UseAudioCompressor { get; set; }
+		[DispId(9)]
+		short Transition { get; set; }
+		[DispId(10)]
+		Transitions Transitions { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(11)]
+		short OutputFileHeight { get; set; }
+		[DispId(12)]
+		short OutputFileWidth { get; set; }
+		[DispId(13)]
+		short VideoSampleSize { get; set; }
+		[DispId(14)]
+		bool OutputAudio { get; set; }
+		[DispId(15)]
+		MYOUTPUT OutputType { get; set; }
+		[DispId(16)]
+		float FrameRate { get; set; }
+		[DispId(17)]
+		int MPEGAudioBitrate { get; set; }
+		[DispId(18)]
+		bool EnumTransitions { get; set; }
+		[DispId(19)]
+		bool EnumWMVProfiles { get; set; }
+		[DispId(20)]
+		string WMVCustomFileName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(21)]
+		int MPEGAudioSampleRate { get; set; }
+		[DispId(22)]
+		string LicenseKey { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(23)]
+		bool AspectRatio { get; set; }
+		[DispId(24)]
+		short DvVideoEncoderParam { get; set; }
+		[DispId(25)]
+		short QTVideoCompressor { get; set; }
+		[DispId(26)]
+		short QTAudioCompressor { get; set; }
+		[DispId(27)]
+		short QTAudioChannels { get; set; }
+		[DispId(28)]
+		int QTAudioSampleRate { get; set; }
+		[DispId(29)]
+		bool UseOverlay { get; set; }
+		[DispId(30)]
+		short AudioChannels { get; set; }
+		[DispId(31)]
+		short MPEGAudioChannels { get; set; }
+		[DispId(32)]
+		int MPEGVideoBitrate { get; set; }
+		[DispId(33)]
+		short MPEGAspectRatio { get; set; }
+		[DispId(34)]
+		short AniGIFHeight { get; set; }
+		[DispId(35)]
+		short AniGIFLoop { get; set; }
+		[DispId(36)]
+		short AniGIFMaxColor { get; set; }
+		[DispId(37)]
+		short AniGIFQuantizer { get; set; }
+		[DispId(38)]
+		short AniGIFWidth { get; set; }
+		[DispId(39)]
+		bool AniGIFVideoQuality { get; set; }
+		[DispId(40)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint AniGIFTransColor { get; set; }
+		[DispId(41)]
+		bool MPEGAC3 { get; set; }
+		[DispId(42)]
+		int SoundVolume { get; set; }
+		[DispId(43)]
+		short RMHeight { get; set; }
+		[DispId(44)]
+		short RMProfile { get; set; }
+		[DispId(45)]
+		short RMVideoFrameRate { get; set; }
+		[DispId(46)]
+		short RMVideoMode { get; set; }
+		[DispId(47)]
+		short RMWidth { get; set; }
+		[DispId(48)]
+		int AVIMP3SampleRate { get; set; }
+		[DispId(49)]
+		short AVIMP3Bitrate { get; set; }
+		[DispId(50)]
+		short RMAudioMode { get; set; }
+		[DispId(51)]
+		int AVCHDAudioSampleRate { get; set; }
+		[DispId(52)]
+		short AVCHDAudioChannels { get; set; }
+		[DispId(53)]
+		int AVCHDVideoBitrate { get; set; }
+		[DispId(54)]
+		short AVCHDAspectRatio { get; set; }
+		[DispId(55)]
+		short AVCHDWidth { get; set; }
+		[DispId(56)]
+		short AVCHDHeight { get; set; }
+		[DispId(57)]
+		int AVCHDAudioBitrate { get; set; }
+		[DispId(58)]
+		double AVCHDVideoFrameRate { get; set; }
+		[DispId(59)]
+		MYOVERLAYTYPE OverlayType { get; set; }
+		[DispId(60)]
+		bool UseAudioPitch { get; set; }
+		[DispId(61)]
+		MYDECODERFILTERTYPE DecoderFilterType { get; set; }
+		[DispId(62)]
+		bool UseDecoderFilter { get; set; }
+		[DispId(63)]
+		short ResizerMode { get; set; }
+		[DispId(64)]
+		short ResizerStretchMode { get; set; }
+		[DispId(65)]
+		bool UseResizer { get; set; }
+		[DispId(66)]
+		short MPEGWidth { get; set; }
+		[DispId(67)]
+		short MPEGHeight { get; set; }
+		[DispId(68)]
+		short PSPProfile { get; set; }
+		[DispId(69)]
+		int FLVAudioBitrate { get; set; }
+		[DispId(70)]
+		short FLVAudioChannels { get; set; }
+		[DispId(71)]
+		int FLVAudioSampleRate { get; set; }
+		[DispId(72)]
+		int FLVVideoBitrate { get; set; }
+		[DispId(73)]
+		short FLVWidth { get; set; }
+		[DispId(74)]
+		short FLVHeight { get; set; }
+		[DispId(75)]
+		short Video3GPAudioCodec { get; set; }
+		[DispId(76)]
+		int Video3GPAudioSampleRate { get; set; }
+		[DispId(77)]
+		int Video3GPVideoBitrate { get; set; }
+		[DispId(78)]
+		short Video3GPVideoCodec { get; set; }
+		[DispId(79)]
+		int MP4AudioBitrate { get; set; }
+		[DispId(80)]
+		short MP4AudioChannels { get; set; }
+		[DispId(81)]
+		int MP4AudioSampleRate { get; set; }
+		[DispId(82)]
+		short MP4Height { get; set; }
+		[DispId(83)]
+		bool MP4Streaming { get; set; }
+		[DispId(84)]
+		int MP4VideoBitrate { get; set; }
+		[DispId(85)]
+		short MP4Width { get; set; }
+		[DispId(86)]
+		float FLVFrameRate { get; set; }
+		[DispId(87)]
+		double MP4Framerate { get; set; }
+		[DispId(88)]
+		int MP4AspectRatio { get; set; }
+		[DispId(89)]
+		int InfoAudioBitrate { get; set; }
+		[DispId(90)]
+		short InfoAudioChannels { get; set; }
+		[DispId(91)]
+		int InfoAudioSampleRate { get; set; }
+		[DispId(92)]
+		short InfoAudioStreamCount { get; set; }
+		[DispId(93)]
+		int InfoVideoBitrate { get; set; }
+		[DispId(94)]
+		short InfoVideoStreamCount { get; set; }
+		[DispId(95)]
+		string InfoVideoStreamFormat { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(96)]
+		string InfoAudioStreamFormat { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(97)]
+		double InfoDuration { get; set; }
+		[DispId(98)]
+		double InfoFrameRate { get; set; }
+		[DispId(99)]
+		string InfoMediaContainer { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(100)]
+		short InfoMediaHeight { get; set; }
+		[DispId(101)]
+		short InfoMediaWidth { get; set; }
+		[DispId(102)]
+		short MP4H264Preset { get; set; }
+		[DispId(103)]
+		short AMStreamAudioTracks { get; set; }
+		[DispId(211)]
+		bool UseOldVMR { get; set; }
+		[DispId(212)]
+		short MP4GPUCodec { get; set; }
+		[DispId(213)]
+		short MP4NVIDAPreset { get; set; }
+		[DispId(226)]
+		[ComAliasName("stdole.OLE_COLOR")]
+		uint FrameCutFrameColor { get; set; }
+		[DispId(227)]
+		short FrameCutFrameLineWidth { get; set; }
+	}
+
+	/// <summary>
+	/// Coclass interface: `new VideoEdit()` creates a VideoEditClass. It carries _DVideoEdit's
+	/// GUID, as the type library import gives it.
+	/// </summary>
+	[ComImport]
+	[Guid("68F9B425-6EA2-4365-A956-83B5A396EBBF")]
+	[CoClass(typeof(VideoEditClass))]
+	public interface VideoEdit : _DVideoEdit, _DVideoEditEvents_Event
+	{
+	}
+
+	/// <summary>
+	/// Collection objects handed out by the WMVProfiles, VideoCompressors, AudioCompressors and
+	/// Transitions properties. No member of theirs is called from here.
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface WMVProfiles
+	{
+	}
+
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface VideoCompressors
+	{
+	}
+
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface AudioCompressors
+	{
+	}
+
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface Transitions
+	{
+	}
+
+	/// <summary>
+	/// Enumerations of the type library. Their values are the control's own; none is named here.
+	/// </summary>
+	public enum MYFONTWEIGHT
+	{
+	}
+
+	public enum MYOUTPUT
+	{
+	}
+
+	public enum MYOVERLAYTYPE
+	{
+	}
+
+	public enum MYDECODERFILTERTYPE
+	{
 	}
 }

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace VIDEOEDITLib
 {
@@ -79,4 +81,198 @@ namespace VIDEOEDITLib
     public delegate void _DVideoEditEvents_ProcessingEventHandler(
         double iCurPos,
         double iDuration);
+
+    /// <summary>
+    /// Managed form of the source interface. The runtime hands each handler added here to the
+    /// event provider named below, which connects it to the control's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(_DVideoEditEvents), typeof(_DVideoEditEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DVideoEditEvents_Event
+    {
+        event _DVideoEditEvents_CompleteEventHandler Complete;
+        event _DVideoEditEvents_ProcessingEventHandler Processing;
+        event _DVideoEditEvents_OnPlayingEventHandler OnPlaying;
+        event _DVideoEditEvents_ClickEventHandler Click;
+        event _DVideoEditEvents_DblClickEventHandler DblClick;
+        event _DVideoEditEvents_OnFrameChangeEventHandler OnFrameChange;
+        event _DVideoEditEvents_OnFrameCompletedEventHandler OnFrameCompleted;
+    }
+
+    /// <summary>
+    /// Made by the runtime with the control's object. Each handler added gets its own sink helper,
+    /// advised on the control's _DVideoEditEvents connection point; removing the handler
+    /// unadvises that helper.
+    /// </summary>
+    internal sealed class _DVideoEditEvents_EventProvider : _DVideoEditEvents_Event
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private List<_DVideoEditEvents_SinkHelper> m_aEventSinkHelpers;
+
+        public _DVideoEditEvents_EventProvider(object pointContainer)
+        {
+            m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
+        }
+
+        private void Init()
+        {
+            Guid riid = typeof(_DVideoEditEvents).GUID;
+            IConnectionPoint connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            m_aEventSinkHelpers = new List<_DVideoEditEvents_SinkHelper>();
+        }
+
+        private void Advise(Action<_DVideoEditEvents_SinkHelper> hook)
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                _DVideoEditEvents_SinkHelper helper = new _DVideoEditEvents_SinkHelper();
+                hook(helper);
+                m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
+                m_aEventSinkHelpers.Add(helper);
+            }
+        }
+
+        private void Unadvise(Predicate<_DVideoEditEvents_SinkHelper> hooked)
+        {
+            lock (this)
+            {
+                int index = m_aEventSinkHelpers == null ? -1 : m_aEventSinkHelpers.FindIndex(hooked);
+                if (index < 0)
+                {
+                    return;
+                }
+                m_ConnectionPoint.Unadvise(m_aEventSinkHelpers[index].m_dwCookie);
+                m_aEventSinkHelpers.RemoveAt(index);
+                if (m_aEventSinkHelpers.Count == 0)
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        public event _DVideoEditEvents_CompleteEventHandler Complete
+        {
+            add { Advise(helper => helper.m_CompleteDelegate = value); }
+            remove { Unadvise(helper => helper.m_CompleteDelegate == value); }
+        }
+
+        public event _DVideoEditEvents_ProcessingEventHandler Processing
+        {
+            add { Advise(helper => helper.m_ProcessingDelegate = value); }
+            remove { Unadvise(helper => helper.m_ProcessingDelegate == value); }
+        }
+
+        public event _DVideoEditEvents_OnPlayingEventHandler OnPlaying
+        {
+            add { Advise(helper => helper.m_OnPlayingDelegate = value); }
+            remove { Unadvise(helper => helper.m_OnPlayingDelegate == value); }
+        }
+
+        public event _DVideoEditEvents_ClickEventHandler Click
+        {
+            add { Advise(helper => helper.m_ClickDelegate = value); }
+            remove { Unadvise(helper => helper.m_ClickDelegate == value); }
+        }
+
+        public event _DVideoEditEvents_DblClickEventHandler DblClick
+        {
+            add { Advise(helper => helper.m_DblClickDelegate = value); }
+            remove { Unadvise(helper => helper.m_DblClickDelegate == value); }
+        }
+
+        public event _DVideoEditEvents_OnFrameChangeEventHandler OnFrameChange
+        {
+            add { Advise(helper => helper.m_OnFrameChangeDelegate = value); }
+            remove { Unadvise(helper => helper.m_OnFrameChangeDelegate == value); }
+        }
+
+        public event _DVideoEditEvents_OnFrameCompletedEventHandler OnFrameCompleted
+        {
+            add { Advise(helper => helper.m_OnFrameCompletedDelegate = value); }
+            remove { Unadvise(helper => helper.m_OnFrameCompletedDelegate == value); }
+        }
+    }
+
+    /// <summary>
+    /// The sink advised on the control for one handler: it forwards the one event whose delegate
+    /// is set and ignores the others.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public sealed class _DVideoEditEvents_SinkHelper : _DVideoEditEvents
+    {
+        public int m_dwCookie;
+        public _DVideoEditEvents_CompleteEventHandler m_CompleteDelegate;
+        public _DVideoEditEvents_ProcessingEventHandler m_ProcessingDelegate;
+        public _DVideoEditEvents_OnPlayingEventHandler m_OnPlayingDelegate;
+        public _DVideoEditEvents_ClickEventHandler m_ClickDelegate;
+        public _DVideoEditEvents_DblClickEventHandler m_DblClickDelegate;
+        public _DVideoEditEvents_OnFrameChangeEventHandler m_OnFrameChangeDelegate;
+        public _DVideoEditEvents_OnFrameCompletedEventHandler m_OnFrameCompletedDelegate;
+
+        public void Complete()
+        {
+            if (m_CompleteDelegate != null)
+            {
+                m_CompleteDelegate();
+            }
+        }
+
+        public void Processing(double iCurPos, double iDuration)
+        {
+            if (m_ProcessingDelegate != null)
+            {
+                m_ProcessingDelegate(iCurPos, iDuration);
+            }
+        }
+
+        public void OnPlaying(double iCurrent)
+        {
+            if (m_OnPlayingDelegate != null)
+            {
+                m_OnPlayingDelegate(iCurrent);
+            }
+        }
+
+        public void Click()
+        {
+            if (m_ClickDelegate != null)
+            {
+                m_ClickDelegate();
+            }
+        }
+
+        public void DblClick()
+        {
+            if (m_DblClickDelegate != null)
+            {
+                m_DblClickDelegate();
+            }
+        }
+
+        public void OnFrameChange(int iFrame)
+        {
+            if (m_OnFrameChangeDelegate != null)
+            {
+                m_OnFrameChangeDelegate(iFrame);
+            }
+        }
+
+        public void OnFrameCompleted()
+        {
+            if (m_OnFrameCompletedDelegate != null)
+            {
+                m_OnFrameCompletedDelegate();
+            }
+        }
+    }
 }

@@ -735,5 +735,561 @@ namespace VIDEOEDITLib {
         [DispId(233)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void FrameClearAddOverlayImageFrame(int iStart, int iEnd);
+        [DispId(1)]
+        public virtual extern WMVProfiles WMVProfiles {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set;
+        }
+        [DispId(2)]
+        public virtual extern short WMVProfile {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(3)]
+        public virtual extern short VideoCompressor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(4)]
+        public virtual extern VideoCompressors VideoCompressors {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set;
+        }
+        [DispId(5)]
+        public virtual extern bool UseVideoCompressor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(6)]
+        public virtual extern short AudioCompressor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(7)]
+        public virtual extern AudioCompressors AudioCompressors {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set;
+        }
+        [DispId(8)]
+        public virtual extern bool UseAudioCompressor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(9)]
+        public virtual extern short Transition {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(10)]
+        public virtual extern Transitions Transitions {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.Interface)] set;
+        }
+        [DispId(11)]
+        public virtual extern short OutputFileHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(12)]
+        public virtual extern short OutputFileWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(13)]
+        public virtual extern short VideoSampleSize {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(14)]
+        public virtual extern bool OutputAudio {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(15)]
+        public virtual extern MYOUTPUT OutputType {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(16)]
+        public virtual extern float FrameRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(17)]
+        public virtual extern int MPEGAudioBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(18)]
+        public virtual extern bool EnumTransitions {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(19)]
+        public virtual extern bool EnumWMVProfiles {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(20)]
+        public virtual extern string WMVCustomFileName {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set;
+        }
+        [DispId(21)]
+        public virtual extern int MPEGAudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(22)]
+        public virtual extern string LicenseKey {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set;
+        }
+        [DispId(23)]
+        public virtual extern bool AspectRatio {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(24)]
+        public virtual extern short DvVideoEncoderParam {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(25)]
+        public virtual extern short QTVideoCompressor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(26)]
+        public virtual extern short QTAudioCompressor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(27)]
+        public virtual extern short QTAudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(28)]
+        public virtual extern int QTAudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(29)]
+        public virtual extern bool UseOverlay {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(30)]
+        public virtual extern short AudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(31)]
+        public virtual extern short MPEGAudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(32)]
+        public virtual extern int MPEGVideoBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(33)]
+        public virtual extern short MPEGAspectRatio {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(34)]
+        public virtual extern short AniGIFHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(35)]
+        public virtual extern short AniGIFLoop {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(36)]
+        public virtual extern short AniGIFMaxColor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(37)]
+        public virtual extern short AniGIFQuantizer {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(38)]
+        public virtual extern short AniGIFWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(39)]
+        public virtual extern bool AniGIFVideoQuality {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(40)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint AniGIFTransColor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(41)]
+        public virtual extern bool MPEGAC3 {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(42)]
+        public virtual extern int SoundVolume {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(43)]
+        public virtual extern short RMHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(44)]
+        public virtual extern short RMProfile {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(45)]
+        public virtual extern short RMVideoFrameRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(46)]
+        public virtual extern short RMVideoMode {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(47)]
+        public virtual extern short RMWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(48)]
+        public virtual extern int AVIMP3SampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(49)]
+        public virtual extern short AVIMP3Bitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(50)]
+        public virtual extern short RMAudioMode {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(51)]
+        public virtual extern int AVCHDAudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(52)]
+        public virtual extern short AVCHDAudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(53)]
+        public virtual extern int AVCHDVideoBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(54)]
+        public virtual extern short AVCHDAspectRatio {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(55)]
+        public virtual extern short AVCHDWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(56)]
+        public virtual extern short AVCHDHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(57)]
+        public virtual extern int AVCHDAudioBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(58)]
+        public virtual extern double AVCHDVideoFrameRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(59)]
+        public virtual extern MYOVERLAYTYPE OverlayType {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(60)]
+        public virtual extern bool UseAudioPitch {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(61)]
+        public virtual extern MYDECODERFILTERTYPE DecoderFilterType {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(62)]
+        public virtual extern bool UseDecoderFilter {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(63)]
+        public virtual extern short ResizerMode {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(64)]
+        public virtual extern short ResizerStretchMode {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(65)]
+        public virtual extern bool UseResizer {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(66)]
+        public virtual extern short MPEGWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(67)]
+        public virtual extern short MPEGHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(68)]
+        public virtual extern short PSPProfile {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(69)]
+        public virtual extern int FLVAudioBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(70)]
+        public virtual extern short FLVAudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(71)]
+        public virtual extern int FLVAudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(72)]
+        public virtual extern int FLVVideoBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(73)]
+        public virtual extern short FLVWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(74)]
+        public virtual extern short FLVHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(75)]
+        public virtual extern short Video3GPAudioCodec {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(76)]
+        public virtual extern int Video3GPAudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(77)]
+        public virtual extern int Video3GPVideoBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(78)]
+        public virtual extern short Video3GPVideoCodec {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(79)]
+        public virtual extern int MP4AudioBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(80)]
+        public virtual extern short MP4AudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(81)]
+        public virtual extern int MP4AudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(82)]
+        public virtual extern short MP4Height {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(83)]
+        public virtual extern bool MP4Streaming {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(84)]
+        public virtual extern int MP4VideoBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(85)]
+        public virtual extern short MP4Width {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(86)]
+        public virtual extern float FLVFrameRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(87)]
+        public virtual extern double MP4Framerate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(88)]
+        public virtual extern int MP4AspectRatio {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(89)]
+        public virtual extern int InfoAudioBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(90)]
+        public virtual extern short InfoAudioChannels {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(91)]
+        public virtual extern int InfoAudioSampleRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(92)]
+        public virtual extern short InfoAudioStreamCount {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(93)]
+        public virtual extern int InfoVideoBitrate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(94)]
+        public virtual extern short InfoVideoStreamCount {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(95)]
+        public virtual extern string InfoVideoStreamFormat {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set;
+        }
+        [DispId(96)]
+        public virtual extern string InfoAudioStreamFormat {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set;
+        }
+        [DispId(97)]
+        public virtual extern double InfoDuration {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(98)]
+        public virtual extern double InfoFrameRate {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(99)]
+        public virtual extern string InfoMediaContainer {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [param: MarshalAs(UnmanagedType.BStr)] set;
+        }
+        [DispId(100)]
+        public virtual extern short InfoMediaHeight {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(101)]
+        public virtual extern short InfoMediaWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(102)]
+        public virtual extern short MP4H264Preset {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(103)]
+        public virtual extern short AMStreamAudioTracks {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(211)]
+        public virtual extern bool UseOldVMR {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(212)]
+        public virtual extern short MP4GPUCodec {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(213)]
+        public virtual extern short MP4NVIDAPreset {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(226)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        public virtual extern uint FrameCutFrameColor {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [DispId(227)]
+        public virtual extern short FrameCutFrameLineWidth {
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] set;
+        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVideoEditEvents_CompleteEventHandler Complete;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVideoEditEvents_ProcessingEventHandler Processing;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVideoEditEvents_OnPlayingEventHandler OnPlaying;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVideoEditEvents_ClickEventHandler Click;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVideoEditEvents_DblClickEventHandler DblClick;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVideoEditEvents_OnFrameChangeEventHandler OnFrameChange;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event _DVideoEditEvents_OnFrameCompletedEventHandler OnFrameCompleted;
     }
 }
