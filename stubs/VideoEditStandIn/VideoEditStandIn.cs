@@ -560,8 +560,7 @@ namespace VideoEditStubs
         public bool GetFrame(string strInputFile, double iSecond, string strImageFile, short iOutputFileType)
         {
             Log(nameof(GetFrame), strInputFile, iSecond, strImageFile, iOutputFileType);
-            Media media = ReadMedia(strInputFile);
-            return media != null && WriteImage(strImageFile, media.Width, media.Height, 0);
+            return WriteFrameOf(strInputFile, strImageFile);
         }
 
         public bool GetFrameBySize(string strInputFile, double iSecond, string strImageFile, int iWidth, int iHeight, short iOutputFileType)
@@ -573,8 +572,14 @@ namespace VideoEditStubs
         public bool GetPosterFrame(string strVideoFile, double iStart, int iMinBrightness, string strOutputImage)
         {
             Log(nameof(GetPosterFrame), strVideoFile, iStart, iMinBrightness, strOutputImage);
-            Media media = ReadMedia(strVideoFile);
-            return media != null && WriteImage(strOutputImage, media.Width, media.Height, 0);
+            return WriteFrameOf(strVideoFile, strOutputImage);
+        }
+
+        /// <summary>A blank frame of the media's size; false for a missing or non-media input.</summary>
+        private static bool WriteFrameOf(string input, string image)
+        {
+            Media media = ReadMedia(input);
+            return media != null && WriteImage(image, media.Width, media.Height, 0);
         }
 
         public bool GetPosterFrameBySize(string strVideoFile, double iStart, int iMinBrightness, string strOutputImage, int iImageWidth, int iImageHeight)
@@ -672,7 +677,7 @@ namespace VideoEditStubs
             return true;
         }
 
-        public int FrameGetFrameCount() { Log(nameof(FrameGetFrameCount)); return frameVideo?.Frames ?? 0; }
+        public int FrameGetFrameCount() { Log(nameof(FrameGetFrameCount)); return FrameCount(); }
 
         public void FrameSeek(int iFrame)
         {
