@@ -89,6 +89,7 @@ namespace VIDEOEDITLib.Tests
                 events.OnPlaying += playing;
                 events.OnFrameChange += frameChange;
                 events.Processing += processing;
+                events.Complete -= null;
                 string clip = host.Avi("clip.avi", 64, 48, 10, 10);
                 RaiseEachEvent(control, clip);
                 Assert.Equal(new[] { "Click", "DblClick", "OnPlaying 2.5", "OnFrameChange 3", "OnFrameCompleted", "Processing 1 1", "Complete" }, heard);

@@ -162,43 +162,43 @@ namespace VIDEOEDITLib
         public event _DVideoEditEvents_CompleteEventHandler Complete
         {
             add { Advise(helper => helper.m_CompleteDelegate = value); }
-            remove { Unadvise(helper => helper.m_CompleteDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_CompleteDelegate == value); }
         }
 
         public event _DVideoEditEvents_ProcessingEventHandler Processing
         {
             add { Advise(helper => helper.m_ProcessingDelegate = value); }
-            remove { Unadvise(helper => helper.m_ProcessingDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_ProcessingDelegate == value); }
         }
 
         public event _DVideoEditEvents_OnPlayingEventHandler OnPlaying
         {
             add { Advise(helper => helper.m_OnPlayingDelegate = value); }
-            remove { Unadvise(helper => helper.m_OnPlayingDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_OnPlayingDelegate == value); }
         }
 
         public event _DVideoEditEvents_ClickEventHandler Click
         {
             add { Advise(helper => helper.m_ClickDelegate = value); }
-            remove { Unadvise(helper => helper.m_ClickDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_ClickDelegate == value); }
         }
 
         public event _DVideoEditEvents_DblClickEventHandler DblClick
         {
             add { Advise(helper => helper.m_DblClickDelegate = value); }
-            remove { Unadvise(helper => helper.m_DblClickDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_DblClickDelegate == value); }
         }
 
         public event _DVideoEditEvents_OnFrameChangeEventHandler OnFrameChange
         {
             add { Advise(helper => helper.m_OnFrameChangeDelegate = value); }
-            remove { Unadvise(helper => helper.m_OnFrameChangeDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_OnFrameChangeDelegate == value); }
         }
 
         public event _DVideoEditEvents_OnFrameCompletedEventHandler OnFrameCompleted
         {
             add { Advise(helper => helper.m_OnFrameCompletedDelegate = value); }
-            remove { Unadvise(helper => helper.m_OnFrameCompletedDelegate == value); }
+            remove { Unadvise(helper => value != null && helper.m_OnFrameCompletedDelegate == value); }
         }
     }
 
