@@ -140,11 +140,15 @@ namespace VIDEOEDITLib
             }
         }
 
-        private void Unadvise(Predicate<_DVideoEditEvents_SinkHelper> hooked)
+        /// <summary>
+        /// Unadvises the first helper whose delegate for this event is <paramref name="value"/>; a
+        /// null value matches no helper.
+        /// </summary>
+        private void Unadvise(Delegate value, Func<_DVideoEditEvents_SinkHelper, Delegate> hooked)
         {
             lock (this)
             {
-                int index = m_aEventSinkHelpers == null ? -1 : m_aEventSinkHelpers.FindIndex(hooked);
+                int index = m_aEventSinkHelpers == null || value == null ? -1 : m_aEventSinkHelpers.FindIndex(helper => hooked(helper) == value);
                 if (index < 0)
                 {
                     return;
@@ -162,43 +166,43 @@ namespace VIDEOEDITLib
         public event _DVideoEditEvents_CompleteEventHandler Complete
         {
             add { Advise(helper => helper.m_CompleteDelegate = value); }
-            remove { Unadvise(helper => value != null && helper.m_CompleteDelegate == value); }
+            remove { Unadvise(value, helper => helper.m_CompleteDelegate); }
         }
 
         public event _DVideoEditEvents_ProcessingEventHandler Processing
         {
             add { Advise(helper => helper.m_ProcessingDelegate = value); }
-            remove { Unadvise(helper => value != null && helper.m_ProcessingDelegate == value); }
+            remove { Unadvise(value, helper => helper.m_ProcessingDelegate); }
         }
 
         public event _DVideoEditEvents_OnPlayingEventHandler OnPlaying
         {
             add { Advise(helper => helper.m_OnPlayingDelegate = value); }
-            remove { Unadvise(helper => value != null && helper.m_OnPlayingDelegate == value); }
+            remove { Unadvise(value, helper => helper.m_OnPlayingDelegate); }
         }
 
         public event _DVideoEditEvents_ClickEventHandler Click
         {
             add { Advise(helper => helper.m_ClickDelegate = value); }
-            remove { Unadvise(helper => value != null && helper.m_ClickDelegate == value); }
+            remove { Unadvise(value, helper => helper.m_ClickDelegate); }
         }
 
         public event _DVideoEditEvents_DblClickEventHandler DblClick
         {
             add { Advise(helper => helper.m_DblClickDelegate = value); }
-            remove { Unadvise(helper => value != null && helper.m_DblClickDelegate == value); }
+            remove { Unadvise(value, helper => helper.m_DblClickDelegate); }
         }
 
         public event _DVideoEditEvents_OnFrameChangeEventHandler OnFrameChange
         {
             add { Advise(helper => helper.m_OnFrameChangeDelegate = value); }
-            remove { Unadvise(helper => value != null && helper.m_OnFrameChangeDelegate == value); }
+            remove { Unadvise(value, helper => helper.m_OnFrameChangeDelegate); }
         }
 
         public event _DVideoEditEvents_OnFrameCompletedEventHandler OnFrameCompleted
         {
             add { Advise(helper => helper.m_OnFrameCompletedDelegate = value); }
-            remove { Unadvise(helper => value != null && helper.m_OnFrameCompletedDelegate == value); }
+            remove { Unadvise(value, helper => helper.m_OnFrameCompletedDelegate); }
         }
     }
 
