@@ -2181,24 +2181,21 @@ namespace AxVIDEOEDITLib {
                 throw new AxHost.InvalidActiveXStateException("RMLoadProfiles", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The boolean result reports the outcome that the control itself gives.
-            bool retVal = this.ocx.RMLoadProfiles(strPathofRMdll);
-            return retVal;
+            return this.ocx.RMLoadProfiles(strPathofRMdll);
         }
         
         public virtual short RMProfilesCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RMProfilesCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.RMProfilesCount();
-            return retVal;
+            return this.ocx.RMProfilesCount();
         }
         
         public virtual string RMProfileName(short iProfileIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("RMProfileName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.RMProfileName(iProfileIndex);
-            return retVal;
+            return this.ocx.RMProfileName(iProfileIndex);
         }
         
         /// <summary>
@@ -2216,32 +2213,28 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("NoUIVideoWndCaption", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.NoUIVideoWndCaption(strCaption);
-            return retVal;
+            return this.ocx.NoUIVideoWndCaption(strCaption);
         }
         
         public virtual bool NoUISetVideoWndPos(int iLeft, int iTop, int iWidth, int iHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("NoUISetVideoWndPos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.NoUISetVideoWndPos(iLeft, iTop, iWidth, iHeight);
-            return retVal;
+            return this.ocx.NoUISetVideoWndPos(iLeft, iTop, iWidth, iHeight);
         }
         
         public virtual bool NoUISetVideoWndStyle(short iStyle) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("NoUISetVideoWndStyle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.NoUISetVideoWndStyle(iStyle);
-            return retVal;
+            return this.ocx.NoUISetVideoWndStyle(iStyle);
         }
         
         public virtual bool IsFileExisting(string strFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsFileExisting", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsFileExisting(strFile);
-            return retVal;
+            return this.ocx.IsFileExisting(strFile);
         }
         
         public virtual void NoUIPreviewWhenConvert(bool bShowVideoWnd) {
@@ -2307,8 +2300,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("SubTitleLoadFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.SubTitleLoadFile(strSubTitleFile);
-            return retVal;
+            return this.ocx.SubTitleLoadFile(strSubTitleFile);
         }
         
         public virtual void SRTMakerAddSubTitle(double iStartTime, double iStopTime, string strText) {
@@ -2350,16 +2342,14 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AdjustAudioVolume", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AdjustAudioVolume(iAudioTrack, iStartTime, iStopTime, iVolumeStart, iVolumeStop);
-            return retVal;
+            return this.ocx.AdjustAudioVolume(iAudioTrack, iStartTime, iStopTime, iVolumeStart, iVolumeStop);
         }
         
         public virtual bool AddPicInPicEffect(short iVideoTrack, double iStartTime, double iStopTime, int iOffsetX, int iOffsetY, int iWidth, int iHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddPicInPicEffect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddPicInPicEffect(iVideoTrack, iStartTime, iStopTime, iOffsetX, iOffsetY, iWidth, iHeight);
-            return retVal;
+            return this.ocx.AddPicInPicEffect(iVideoTrack, iStartTime, iStopTime, iOffsetX, iOffsetY, iWidth, iHeight);
         }
         
         /// <summary>
@@ -2369,8 +2359,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddKeyTransparentEffect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddKeyTransparentEffect(iVideoTrack, iStartTime, iStopTime, clrTranColor);
-            return retVal;
+            return this.ocx.AddKeyTransparentEffect(iVideoTrack, iStartTime, iStopTime, clrTranColor);
         }
         
         /// <summary>
@@ -2381,24 +2370,21 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MultiTrackAddFirstVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MultiTrackAddFirstVideo(iTrackIndex, strFile, iVideoStart, iVideoStop, iStretchMode, iAlphaValue);
-            return retVal;
+            return this.ocx.MultiTrackAddFirstVideo(iTrackIndex, strFile, iVideoStart, iVideoStop, iStretchMode, iAlphaValue);
         }
         
         public virtual bool MultiTrackAddNextVideo(short iTrackIndex, string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iAlphaValue) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MultiTrackAddNextVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MultiTrackAddNextVideo(iTrackIndex, strFile, iVideoStart, iVideoStop, iStretchMode, iAlphaValue);
-            return retVal;
+            return this.ocx.MultiTrackAddNextVideo(iTrackIndex, strFile, iVideoStart, iVideoStop, iStretchMode, iAlphaValue);
         }
         
         public virtual bool AddVideoMixingEffect(short iVideoTrack, double iStartTime, double iStopTime) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddVideoMixingEffect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddVideoMixingEffect(iVideoTrack, iStartTime, iStopTime);
-            return retVal;
+            return this.ocx.AddVideoMixingEffect(iVideoTrack, iStartTime, iStopTime);
         }
         
         /// <summary>
@@ -2408,24 +2394,21 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MultiTrackAddFirstAudio", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MultiTrackAddFirstAudio(iAudioTrack, strFile, iAudioStart, iAudioStop);
-            return retVal;
+            return this.ocx.MultiTrackAddFirstAudio(iAudioTrack, strFile, iAudioStart, iAudioStop);
         }
         
         public virtual bool MultiTrackAddNextAudio(short iAudioTrack, string strFile, double iAudioStart, double iAudioStop) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MultiTrackAddNextAudio", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MultiTrackAddNextAudio(iAudioTrack, strFile, iAudioStart, iAudioStop);
-            return retVal;
+            return this.ocx.MultiTrackAddNextAudio(iAudioTrack, strFile, iAudioStart, iAudioStop);
         }
         
         public virtual bool AddEffect(short iVideoTrack, int iEffectID, double iStart, double iStop, string strParam1, string strParam2, string strParam3, string strParam4) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddEffect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddEffect(iVideoTrack, iEffectID, iStart, iStop, strParam1, strParam2, strParam3, strParam4);
-            return retVal;
+            return this.ocx.AddEffect(iVideoTrack, iEffectID, iStart, iStop, strParam1, strParam2, strParam3, strParam4);
         }
         
         /// <summary>
@@ -2436,8 +2419,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddColorSource", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddColorSource(clrColor, iStart, iStop);
-            return retVal;
+            return this.ocx.AddColorSource(clrColor, iStart, iStop);
         }
         
         public virtual void DecoderAdd2BlackList(string strDecoderName) {
@@ -2472,120 +2454,105 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetThirdPartyDecoderCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetThirdPartyDecoderCount();
-            return retVal;
+            return this.ocx.GetThirdPartyDecoderCount();
         }
         
         public virtual string GetThirdPartyDecoderName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetThirdPartyDecoderName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetThirdPartyDecoderName(iIndex);
-            return retVal;
+            return this.ocx.GetThirdPartyDecoderName(iIndex);
         }
         
         public virtual string GetCurGraphFilterName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurGraphFilterName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCurGraphFilterName(iIndex);
-            return retVal;
+            return this.ocx.GetCurGraphFilterName(iIndex);
         }
         
         public virtual short GetCurGraphFiltersCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurGraphFiltersCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetCurGraphFiltersCount();
-            return retVal;
+            return this.ocx.GetCurGraphFiltersCount();
         }
         
         public virtual bool InfoLoadMedia(string strFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("InfoLoadMedia", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.InfoLoadMedia(strFileName);
-            return retVal;
+            return this.ocx.InfoLoadMedia(strFileName);
         }
         
         public virtual bool Save2M4a(string strOutputFile, int iBitrate, int iBandWidth, short iQuality) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Save2M4a", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Save2M4a(strOutputFile, iBitrate, iBandWidth, iQuality);
-            return retVal;
+            return this.ocx.Save2M4a(strOutputFile, iBitrate, iBandWidth, iQuality);
         }
         
         public virtual bool OverlayAddPNGImage(string strImage, int iXPos, int iYPos, double iStartTime, double iEndTime, bool bFade) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OverlayAddPNGImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OverlayAddPNGImage(strImage, iXPos, iYPos, iStartTime, iEndTime, bFade);
-            return retVal;
+            return this.ocx.OverlayAddPNGImage(strImage, iXPos, iYPos, iStartTime, iEndTime, bFade);
         }
         
         public virtual short GetWMVProfileCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetWMVProfileCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetWMVProfileCount();
-            return retVal;
+            return this.ocx.GetWMVProfileCount();
         }
         
         public virtual string GetWMVProfileName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetWMVProfileName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetWMVProfileName(iIndex);
-            return retVal;
+            return this.ocx.GetWMVProfileName(iIndex);
         }
         
         public virtual short GetVideoCompressorCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetVideoCompressorCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetVideoCompressorCount();
-            return retVal;
+            return this.ocx.GetVideoCompressorCount();
         }
         
         public virtual string GetVideoCompressorName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetVideoCompressorName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetVideoCompressorName(iIndex);
-            return retVal;
+            return this.ocx.GetVideoCompressorName(iIndex);
         }
         
         public virtual short GetAudioCompressorCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetAudioCompressorCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetAudioCompressorCount();
-            return retVal;
+            return this.ocx.GetAudioCompressorCount();
         }
         
         public virtual string GetAudioCompressorName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetAudioCompressorName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetAudioCompressorName(iIndex);
-            return retVal;
+            return this.ocx.GetAudioCompressorName(iIndex);
         }
         
         public virtual short GetTransitionCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTransitionCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetTransitionCount();
-            return retVal;
+            return this.ocx.GetTransitionCount();
         }
         
         public virtual string GetTransitionName(short iIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTransitionName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetTransitionName(iIndex);
-            return retVal;
+            return this.ocx.GetTransitionName(iIndex);
         }
         
         /// <summary>
@@ -2595,72 +2562,63 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExportWaveformToImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.ExportWaveformToImage(strMediaFile, strOutputImage, iAudioStart, iAudioStop, iScale, iWaveFormHeight, clrWaveForm, clrBackColor);
-            return retVal;
+            return this.ocx.ExportWaveformToImage(strMediaFile, strOutputImage, iAudioStart, iAudioStop, iScale, iWaveFormHeight, clrWaveForm, clrBackColor);
         }
         
         public virtual bool GetPosterFrame(string strVideoFile, double iStart, int iMinBrightness, string strOutputImage) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPosterFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetPosterFrame(strVideoFile, iStart, iMinBrightness, strOutputImage);
-            return retVal;
+            return this.ocx.GetPosterFrame(strVideoFile, iStart, iMinBrightness, strOutputImage);
         }
         
         public virtual bool GetPosterFrameBySize(string strVideoFile, double iStart, int iMinBrightness, string strOutputImage, int iImageWidth, int iImageHeight) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPosterFrameBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetPosterFrameBySize(strVideoFile, iStart, iMinBrightness, strOutputImage, iImageWidth, iImageHeight);
-            return retVal;
+            return this.ocx.GetPosterFrameBySize(strVideoFile, iStart, iMinBrightness, strOutputImage, iImageWidth, iImageHeight);
         }
         
         public virtual bool AddVideoWithSlowMotion(string strFile, double iVideoStart, double iVideoStop, short iStretchMode, double iSlowMotionRate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddVideoWithSlowMotion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddVideoWithSlowMotion(strFile, iVideoStart, iVideoStop, iStretchMode, iSlowMotionRate);
-            return retVal;
+            return this.ocx.AddVideoWithSlowMotion(strFile, iVideoStart, iVideoStop, iStretchMode, iSlowMotionRate);
         }
         
         public virtual bool AddAudioWithSlowMotion(string strFile, double iAudioStart, double iAudioStop, double iSlowMotionRate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddAudioWithSlowMotion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddAudioWithSlowMotion(strFile, iAudioStart, iAudioStop, iSlowMotionRate);
-            return retVal;
+            return this.ocx.AddAudioWithSlowMotion(strFile, iAudioStart, iAudioStop, iSlowMotionRate);
         }
         
         public virtual bool AddVideoWithFastMotion(string strFile, double iVideoStart, double iVideoStop, short iStretchMode, double iFastMotionRate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddVideoWithFastMotion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddVideoWithFastMotion(strFile, iVideoStart, iVideoStop, iStretchMode, iFastMotionRate);
-            return retVal;
+            return this.ocx.AddVideoWithFastMotion(strFile, iVideoStart, iVideoStop, iStretchMode, iFastMotionRate);
         }
         
         public virtual bool AddAudioWithFastMotion(string strFile, double iAudioStart, double iAudioStop, double iFastMotionRate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddAudioWithFastMotion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddAudioWithFastMotion(strFile, iAudioStart, iAudioStop, iFastMotionRate);
-            return retVal;
+            return this.ocx.AddAudioWithFastMotion(strFile, iAudioStart, iAudioStop, iFastMotionRate);
         }
         
         public virtual bool AMStreamSelectAudioTrack(string strMediaFile, short iAudioTrackIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AMStreamSelectAudioTrack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AMStreamSelectAudioTrack(strMediaFile, iAudioTrackIndex);
-            return retVal;
+            return this.ocx.AMStreamSelectAudioTrack(strMediaFile, iAudioTrackIndex);
         }
         
         public virtual string AMStreamGetAudioTrackName(short iAudioTrackIndex) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AMStreamGetAudioTrackName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.AMStreamGetAudioTrackName(iAudioTrackIndex);
-            return retVal;
+            return this.ocx.AMStreamGetAudioTrackName(iAudioTrackIndex);
         }
         
         public virtual void AMStreamLoadMediaFile(string strMediaFile) {
@@ -2698,8 +2656,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentPosByLongLong", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCurrentPosByLongLong();
-            return retVal;
+            return this.ocx.GetCurrentPosByLongLong();
         }
         
         public virtual void ShowFullScreen(bool bFullScreen) {
@@ -2713,32 +2670,28 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("IsFullScreenMode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.IsFullScreenMode();
-            return retVal;
+            return this.ocx.IsFullScreenMode();
         }
         
         public virtual short MP4DetectGPU() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("MP4DetectGPU", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.MP4DetectGPU();
-            return retVal;
+            return this.ocx.MP4DetectGPU();
         }
         
         public virtual bool FrameLoadVideo(string strFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FrameLoadVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FrameLoadVideo(strFile);
-            return retVal;
+            return this.ocx.FrameLoadVideo(strFile);
         }
         
         public virtual int FrameGetFrameCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FrameGetFrameCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FrameGetFrameCount();
-            return retVal;
+            return this.ocx.FrameGetFrameCount();
         }
         
         public virtual void FrameSeek(int iFrame) {
@@ -2773,24 +2726,21 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FrameExportFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FrameExportFrame(strOutputFile);
-            return retVal;
+            return this.ocx.FrameExportFrame(strOutputFile);
         }
         
         public virtual bool FrameSaveVideo(string strFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FrameSaveVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.FrameSaveVideo(strFileName);
-            return retVal;
+            return this.ocx.FrameSaveVideo(strFileName);
         }
         
         public virtual int FrameCutFrame(int iStart, int iEnd) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FrameCutFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FrameCutFrame(iStart, iEnd);
-            return retVal;
+            return this.ocx.FrameCutFrame(iStart, iEnd);
         }
         
         public virtual void FrameClearCutFrames() {
@@ -2814,32 +2764,28 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CreateOverlayImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CreateOverlayImage(iOutputImageWidth, iOutputImageHeight, colorBg, strSourceImage, colorTran, iLeftImage, iTopImage, iWidthImage, iHeightImage, strOutputImageFile);
-            return retVal;
+            return this.ocx.CreateOverlayImage(iOutputImageWidth, iOutputImageHeight, colorBg, strSourceImage, colorTran, iLeftImage, iTopImage, iWidthImage, iHeightImage, strOutputImageFile);
         }
         
         public virtual bool CreateOverlayText(short iOutputImageWidth, short iOutputImageHeight, string strBgImage, uint colorBgColor, string strFontName, short iFontSize, bool bFontBold, bool bFontItalic, bool bFontUnderline, short iTextLeft, short iTextTop, uint colorTextColor, string strText, string strOutputImageFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CreateOverlayText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CreateOverlayText(iOutputImageWidth, iOutputImageHeight, strBgImage, colorBgColor, strFontName, iFontSize, bFontBold, bFontItalic, bFontUnderline, iTextLeft, iTextTop, colorTextColor, strText, strOutputImageFile);
-            return retVal;
+            return this.ocx.CreateOverlayText(iOutputImageWidth, iOutputImageHeight, strBgImage, colorBgColor, strFontName, iFontSize, bFontBold, bFontItalic, bFontUnderline, iTextLeft, iTextTop, colorTextColor, strText, strOutputImageFile);
         }
         
         public virtual bool CreateOverlayText2(short iOutputImageWidth, short iOutputImageHeight, string strBgImage, uint colorBg, short iBgImageLeft, short iBgImageTop, short iBgImageWidth, short iBgImageHeight, string strFontName, short iFontSize, bool bFontBold, bool bFontItalic, bool bFontUnderline, short iTextLeft, short iTextTop, uint colorTextColor, string strText, string strOutputImageFile) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CreateOverlayText2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CreateOverlayText2(iOutputImageWidth, iOutputImageHeight, strBgImage, colorBg, iBgImageLeft, iBgImageTop, iBgImageWidth, iBgImageHeight, strFontName, iFontSize, bFontBold, bFontItalic, bFontUnderline, iTextLeft, iTextTop, colorTextColor, strText, strOutputImageFile);
-            return retVal;
+            return this.ocx.CreateOverlayText2(iOutputImageWidth, iOutputImageHeight, strBgImage, colorBg, iBgImageLeft, iBgImageTop, iBgImageWidth, iBgImageHeight, strFontName, iFontSize, bFontBold, bFontItalic, bFontUnderline, iTextLeft, iTextTop, colorTextColor, strText, strOutputImageFile);
         }
         
         public virtual int FrameAddOverlayImage(int iStart, int iEnd, string strOverlayImage, int iLeftImage, int iTopImage, int iWidthImage, int iHeightImage, uint colorTran) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FrameAddOverlayImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.FrameAddOverlayImage(iStart, iEnd, strOverlayImage, iLeftImage, iTopImage, iWidthImage, iHeightImage, colorTran);
-            return retVal;
+            return this.ocx.FrameAddOverlayImage(iStart, iEnd, strOverlayImage, iLeftImage, iTopImage, iWidthImage, iHeightImage, colorTran);
         }
         
         public virtual void FrameClearAddOverlayImageFrames() {
@@ -2864,8 +2810,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Save(strFileName);
-            return retVal;
+            return this.ocx.Save(strFileName);
         }
         
         /// <summary>
@@ -2883,68 +2828,56 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileDuration", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast to double leaves the value unchanged, because the control already returns
-            // double.
-            double retVal = ((double)(this.ocx.GetFileDuration(strFileName)));
-            return retVal;
+            return this.ocx.GetFileDuration(strFileName);
         }
         
         public virtual double GetTotalDuration() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTotalDuration", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast is a no-op.
-            double retVal = ((double)(this.ocx.GetTotalDuration()));
-            return retVal;
+            return this.ocx.GetTotalDuration();
         }
         
         public virtual bool Preview() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Preview", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Preview();
-            return retVal;
+            return this.ocx.Preview();
         }
         
         public virtual bool AddAudio(string strFile, double iAudioStart, double iAudioStop) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddAudio", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddAudio(strFile, iAudioStart, iAudioStop);
-            return retVal;
+            return this.ocx.AddAudio(strFile, iAudioStart, iAudioStop);
         }
         
         public virtual bool AddVideo(string strFile, double iVideoStart, double iVideoStop, short iStretchMode) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddVideo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddVideo(strFile, iVideoStart, iVideoStop, iStretchMode);
-            return retVal;
+            return this.ocx.AddVideo(strFile, iVideoStart, iVideoStop, iStretchMode);
         }
         
         public virtual short GetFileHeight(string strFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileHeight", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetFileHeight(strFileName);
-            return retVal;
+            return this.ocx.GetFileHeight(strFileName);
         }
         
         public virtual short GetFileWidth(string strFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileWidth", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GetFileWidth(strFileName);
-            return retVal;
+            return this.ocx.GetFileWidth(strFileName);
         }
         
         public virtual double GetFileFrameRate(string strFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFileFrameRate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast is a no-op.
-            double retVal = ((double)(this.ocx.GetFileFrameRate(strFileName)));
-            return retVal;
+            return this.ocx.GetFileFrameRate(strFileName);
         }
         
         /// <summary>
@@ -2969,8 +2902,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Save2WMA", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Save2WMA(strFileName);
-            return retVal;
+            return this.ocx.Save2WMA(strFileName);
         }
         
         public virtual void Pause() {
@@ -2991,16 +2923,14 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Save2Wave", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Save2Wave(strOutputFile, iChannels, iSamplesPerSec, iBitsPerSample);
-            return retVal;
+            return this.ocx.Save2Wave(strOutputFile, iChannels, iSamplesPerSec, iBitsPerSample);
         }
         
         public virtual bool GetAudioStream(string strFileName) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetAudioStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetAudioStream(strFileName);
-            return retVal;
+            return this.ocx.GetAudioStream(strFileName);
         }
         
         /// <summary>
@@ -3011,8 +2941,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrame2HBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetFrame2HBitmap(strInputFile, iSecond);
-            return retVal;
+            return this.ocx.GetFrame2HBitmap(strInputFile, iSecond);
         }
         
         /// <summary>
@@ -3037,8 +2966,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrameBySize2HBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetFrameBySize2HBitmap(strInputFile, iSecond, iWidth, iHeight);
-            return retVal;
+            return this.ocx.GetFrameBySize2HBitmap(strInputFile, iSecond, iWidth, iHeight);
         }
         
         /// <summary>
@@ -3056,8 +2984,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrame", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFrame(strInputFile, iSecond, strImageFile, iOutputFileType);
-            return retVal;
+            return this.ocx.GetFrame(strInputFile, iSecond, strImageFile, iOutputFileType);
         }
         
         /// <summary>
@@ -3078,8 +3005,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrameBySize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.GetFrameBySize(strInputFile, iSecond, strImageFile, iWidth, iHeight, iOutputFileType);
-            return retVal;
+            return this.ocx.GetFrameBySize(strInputFile, iSecond, strImageFile, iWidth, iHeight, iOutputFileType);
         }
         
         public virtual void SetPos(double fPos) {
@@ -3093,33 +3019,28 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetPos", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The cast is a no-op.
-            double retVal = ((double)(this.ocx.GetPos()));
-            return retVal;
+            return this.ocx.GetPos();
         }
         
         public virtual bool Save2MP3(string strOutputFile, int iMP3SampleRate, short iMP3BitRate) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("Save2MP3", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Save2MP3(strOutputFile, iMP3SampleRate, iMP3BitRate);
-            return retVal;
+            return this.ocx.Save2MP3(strOutputFile, iMP3SampleRate, iMP3BitRate);
         }
         
         public virtual bool AddVideoWithTran(string strFile, double iVideoStart, double iVideoStop, short iStretchMode, short iInsertTranID, double iTranDuration) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddVideoWithTran", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddVideoWithTran(strFile, iVideoStart, iVideoStop, iStretchMode, iInsertTranID, iTranDuration);
-            return retVal;
+            return this.ocx.AddVideoWithTran(strFile, iVideoStart, iVideoStop, iStretchMode, iInsertTranID, iTranDuration);
         }
         
         public virtual bool AddAudioWithTran(string strFile, double iAudioStart, double iAudioStop, double iTranDuration) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("AddAudioWithTran", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddAudioWithTran(strFile, iAudioStart, iAudioStop, iTranDuration);
-            return retVal;
+            return this.ocx.AddAudioWithTran(strFile, iAudioStart, iAudioStop, iTranDuration);
         }
         
         public virtual void OverlaySetState(short iType) {
@@ -3161,16 +3082,14 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OverlayAddImage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OverlayAddImage(strImage, iXPos, iYPos, iTranR, iTranG, iTranB, iStartTime, iEndTime, bFade);
-            return retVal;
+            return this.ocx.OverlayAddImage(strImage, iXPos, iYPos, iTranR, iTranG, iTranB, iStartTime, iEndTime, bFade);
         }
         
         public virtual bool OverlayAddText(string strText, int iXPos, int iYPos, double iStartTime, double iEndTime, bool bFade) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("OverlayAddText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OverlayAddText(strText, iXPos, iYPos, iStartTime, iEndTime, bFade);
-            return retVal;
+            return this.ocx.OverlayAddText(strText, iXPos, iYPos, iStartTime, iEndTime, bFade);
         }
         
         public virtual void OverlayDelAll() {
