@@ -72,46 +72,39 @@ public class _DVideoEditEvents_ProcessingEvent
         public virtual void Complete()
         {
             // Events without values get a new empty EventArgs for each call.
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnComplete(this.parent, e);
+            this.parent.RaiseOnComplete(this.parent, new System.EventArgs());
         }
         
         public virtual void Processing(double iCurPos, double iDuration)
         {
             // Position and duration are copied as the control sent them; no ratio is computed, so
             // a handler wanting a fraction divides itself and must allow for a zero duration.
-            AxVIDEOEDITLib._DVideoEditEvents_ProcessingEvent e = new AxVIDEOEDITLib._DVideoEditEvents_ProcessingEvent(iCurPos, iDuration);
-            this.parent.RaiseOnProcessing(this.parent, e);
+            this.parent.RaiseOnProcessing(this.parent, new AxVIDEOEDITLib._DVideoEditEvents_ProcessingEvent(iCurPos, iDuration));
         }
         
         public virtual void OnPlaying(double iCurrent)
         {
-            AxVIDEOEDITLib._DVideoEditEvents_OnPlayingEvent e = new AxVIDEOEDITLib._DVideoEditEvents_OnPlayingEvent(iCurrent);
-            this.parent.RaiseOnOnPlaying(this.parent, e);
+            this.parent.RaiseOnOnPlaying(this.parent, new AxVIDEOEDITLib._DVideoEditEvents_OnPlayingEvent(iCurrent));
         }
         
         public virtual void Click()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnClickEvent(this.parent, e);
+            this.parent.RaiseOnClickEvent(this.parent, new System.EventArgs());
         }
         
         public virtual void DblClick()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnDblClick(this.parent, e);
+            this.parent.RaiseOnDblClick(this.parent, new System.EventArgs());
         }
         
         public virtual void OnFrameChange(int iFrame)
         {
-            AxVIDEOEDITLib._DVideoEditEvents_OnFrameChangeEvent e = new AxVIDEOEDITLib._DVideoEditEvents_OnFrameChangeEvent(iFrame);
-            this.parent.RaiseOnOnFrameChange(this.parent, e);
+            this.parent.RaiseOnOnFrameChange(this.parent, new AxVIDEOEDITLib._DVideoEditEvents_OnFrameChangeEvent(iFrame));
         }
         
         public virtual void OnFrameCompleted()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnFrameCompleted(this.parent, e);
+            this.parent.RaiseOnOnFrameCompleted(this.parent, new System.EventArgs());
         }
     }
     
