@@ -2952,10 +2952,9 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrame2Picture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The COM picture received from the control.
-            stdole.StdPicture retVal = this.ocx.GetFrame2Picture(strInputFile, iSecond);
-            // The conversion helper turns the IPicture into an Image for managed callers.
-            return AxHost.GetPictureFromIPicture(retVal);
+            // The conversion helper turns the control's COM picture into an Image for managed
+            // callers.
+            return AxHost.GetPictureFromIPicture(this.ocx.GetFrame2Picture(strInputFile, iSecond));
         }
         
         /// <summary>
@@ -2976,8 +2975,7 @@ namespace AxVIDEOEDITLib {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetFrameBySize2Picture", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            stdole.StdPicture retVal = this.ocx.GetFrameBySize2Picture(strInputFile, iSecond, iWidth, iHeight);
-            return AxHost.GetPictureFromIPicture(retVal);
+            return AxHost.GetPictureFromIPicture(this.ocx.GetFrameBySize2Picture(strInputFile, iSecond, iWidth, iHeight));
         }
         
         public virtual bool GetFrame(string strInputFile, double iSecond, string strImageFile, short iOutputFileType) {
@@ -2997,8 +2995,7 @@ namespace AxVIDEOEDITLib {
             }
             // GetIPictureFromPicture produces the COM picture object. The cast to StdPicture
             // matches the signature that the control expects.
-            stdole.StdPicture pic_cast = ((stdole.StdPicture)(AxHost.GetIPictureFromPicture(pic)));
-            this.ocx.ReleasePictureBox(pic_cast);
+            this.ocx.ReleasePictureBox(((stdole.StdPicture)(AxHost.GetIPictureFromPicture(pic))));
         }
         
         public virtual bool GetFrameBySize(string strInputFile, double iSecond, string strImageFile, int iWidth, int iHeight, short iOutputFileType) {
