@@ -2995,7 +2995,7 @@ namespace AxVIDEOEDITLib {
             }
             // GetIPictureFromPicture produces the COM picture object. The cast to StdPicture
             // matches the signature that the control expects.
-            this.ocx.ReleasePictureBox(((stdole.StdPicture)(AxHost.GetIPictureFromPicture(pic))));
+            this.ocx.ReleasePictureBox((stdole.StdPicture)AxHost.GetIPictureFromPicture(pic));
         }
         
         public virtual bool GetFrameBySize(string strInputFile, double iSecond, string strImageFile, int iWidth, int iHeight, short iOutputFileType) {
